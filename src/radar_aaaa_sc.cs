@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class radar_aaaa_sc : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		// Yaw is negated because a screen-space Z rotation turns counter-clockwise.
+		transform.rotation = Quaternion.Euler(0, 0, -Ana.aaaa.transform.rotation.eulerAngles.y);
+	}
+}
