@@ -1,0 +1,151 @@
+// A plain stand-in for the Unity engine, which is not rebuilt here: only the members that the
+// scripts and the example call, each doing its plain work.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Component
+    {
+        public GameObject gameObject;
+        public Transform transform { get { return gameObject.transform; } }
+    }
+
+    public class Behaviour : Component
+    {
+        public bool enabled = true;
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+    }
+
+    public class Camera : Behaviour
+    {
+    }
+
+    public class AudioSource : Behaviour
+    {
+        public bool isPlaying;
+
+        public void Play()
+        {
+            isPlaying = true;
+        }
+    }
+
+    public class Transform : Component
+    {
+        public Transform parent;
+        public Quaternion rotation;
+    }
+
+    public class GameObject
+    {
+        public Transform transform;
+        public bool activeSelf { get; private set; } = true;
+        private List<Component> components = new List<Component>();
+
+        public GameObject()
+        {
+            transform = new Transform { gameObject = this };
+        }
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            T component = new T { gameObject = this };
+            components.Add(component);
+            return component;
+        }
+
+        public T GetComponent<T>() where T : Component
+        {
+            return components.OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Searches this object first, then each ancestor; null if none carries a T.
+        /// </summary>
+        public T GetComponentInParent<T>() where T : Component
+        {
+            for (Transform current = transform; current != null; current = current.parent)
+            {
+                T component = current.gameObject.GetComponent<T>();
+                if (component != null)
+                {
+                    return component;
+                }
+            }
+            return null;
+        }
+
+        public void SetActive(bool value)
+        {
+            activeSelf = value;
+        }
+
+        /// <summary>
+        /// Calls the method of that name, private ones too, on each attached component that has it.
+        /// </summary>
+        public void SendMessage(string methodName)
+        {
+            foreach (Component component in components)
+            {
+                MethodInfo method = component.GetType().GetMethod(methodName,
+                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (method != null)
+                {
+                    method.Invoke(component, null);
+                }
+            }
+        }
+    }
+
+    public struct Vector3
+    {
+        public float x, y, z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
+    }
+
+    /// <summary>
+    /// Holds the Euler angles that it was made from, unchanged.
+    /// </summary>
+    public struct Quaternion
+    {
+        public Vector3 eulerAngles;
+
+        public static Quaternion Euler(float x, float y, float z)
+        {
+            return new Quaternion { eulerAngles = new Vector3(x, y, z) };
+        }
+    }
+
+    public static class Time
+    {
+        public static float timeScale = 1f;
+    }
+
+    public static class Application
+    {
+        public static void OpenURL(string url)
+        {
+            Console.WriteLine(url);
+        }
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message)
+        {
+            Console.WriteLine(message);
+        }
+    }
+}
