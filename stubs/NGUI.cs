@@ -14,8 +14,5 @@ public class UILabel : MonoBehaviour
 
 public static class NGUITools
 {
-    public static void SetActive(GameObject gameObject, bool state)
-    {
-        gameObject.SetActive(state);
-    }
+    public static void SetActive(GameObject gameObject, bool state) => gameObject.SetActive(state);
 }

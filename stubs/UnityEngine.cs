@@ -10,7 +10,7 @@ namespace UnityEngine
     public class Component
     {
         public GameObject gameObject;
-        public Transform transform { get { return gameObject.transform; } }
+        public Transform transform => gameObject.transform;
     }
 
     public class Behaviour : Component
@@ -18,22 +18,14 @@ namespace UnityEngine
         public bool enabled = true;
     }
 
-    public class MonoBehaviour : Behaviour
-    {
-    }
+    public class MonoBehaviour : Behaviour { }
 
-    public class Camera : Behaviour
-    {
-    }
+    public class Camera : Behaviour { }
 
     public class AudioSource : Behaviour
     {
         public bool isPlaying;
-
-        public void Play()
-        {
-            isPlaying = true;
-        }
+        public void Play() => isPlaying = true;
     }
 
     public class Transform : Component
@@ -60,45 +52,21 @@ namespace UnityEngine
             return component;
         }
 
-        public T GetComponent<T>() where T : Component
-        {
-            return components.OfType<T>().FirstOrDefault();
-        }
+        public T GetComponent<T>() where T : Component => components.OfType<T>().FirstOrDefault();
 
-        /// <summary>
-        /// Searches this object first, then each ancestor; null if none carries a T.
-        /// </summary>
-        public T GetComponentInParent<T>() where T : Component
-        {
-            for (Transform current = transform; current != null; current = current.parent)
-            {
-                T component = current.gameObject.GetComponent<T>();
-                if (component != null)
-                {
-                    return component;
-                }
-            }
-            return null;
-        }
+        // This object first, then each ancestor; null if none carries a T.
+        public T GetComponentInParent<T>() where T : Component =>
+            GetComponent<T>() ?? transform.parent?.gameObject.GetComponentInParent<T>();
 
-        public void SetActive(bool value)
-        {
-            activeSelf = value;
-        }
+        public void SetActive(bool value) => activeSelf = value;
 
-        /// <summary>
-        /// Calls the method of that name, private ones too, on each attached component that has it.
-        /// </summary>
+        // Calls the method of that name, private ones too, on each attached component that has it.
         public void SendMessage(string methodName)
         {
             foreach (Component component in components)
             {
-                MethodInfo method = component.GetType().GetMethod(methodName,
-                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (method != null)
-                {
-                    method.Invoke(component, null);
-                }
+                component.GetType().GetMethod(methodName,
+                    BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
             }
         }
     }
@@ -106,26 +74,15 @@ namespace UnityEngine
     public struct Vector3
     {
         public float x, y, z;
-
-        public Vector3(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
     }
 
-    /// <summary>
-    /// Holds the Euler angles that it was made from, unchanged.
-    /// </summary>
+    // Holds the Euler angles that it was made from, unchanged.
     public struct Quaternion
     {
         public Vector3 eulerAngles;
 
-        public static Quaternion Euler(float x, float y, float z)
-        {
-            return new Quaternion { eulerAngles = new Vector3(x, y, z) };
-        }
+        public static Quaternion Euler(float x, float y, float z) =>
+            new Quaternion { eulerAngles = new Vector3 { x = x, y = y, z = z } };
     }
 
     public static class Time
@@ -135,17 +92,11 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static void OpenURL(string url)
-        {
-            Console.WriteLine(url);
-        }
+        public static void OpenURL(string url) => Console.WriteLine(url);
     }
 
     public static class Debug
     {
-        public static void Log(object message)
-        {
-            Console.WriteLine(message);
-        }
+        public static void Log(object message) => Console.WriteLine(message);
     }
 }
