@@ -1,8 +1,6 @@
 using UnityEngine;
 
-/// <summary>
-/// Game-wide state that the menu and end-screen scripts read and set.
-/// </summary>
+// Game-wide state that the menu and end-screen scripts share.
 public class Ana
 {
     public static int m, m4a, m5a, m5b, m7a, gecis_ilk_m, select_gold;

@@ -1,5 +1,4 @@
-// A plain stand-in for NGUI, the widget library, which can't be had here: only the members that
-// the scripts call.
+// A plain stand-in for the NGUI widgets: only the members that the scripts call.
 using UnityEngine;
 
 public class UIToggle : MonoBehaviour
