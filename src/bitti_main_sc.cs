@@ -13,11 +13,10 @@ public class bitti_main_sc : MonoBehaviour
     private void OnClick()
     {
         Ana.m = 0;
-        int num = 0;
-        Ana.m4a = num;
-        Ana.m7a = num;
-        Ana.m5b = num;
-        Ana.m5a = num;
+        Ana.m4a = 0;
+        Ana.m7a = 0;
+        Ana.m5b = 0;
+        Ana.m5a = 0;
         Ana.re_b = true;
         // Restores normal speed, so time-scaled timers and movement run again after the end
         // screen.
