@@ -14,13 +14,13 @@ public class Scene
     public static void Main(string[] args)
     {
         Ana.select_gold = int.Parse(args[0]);
-        Ana.aaaa = new GameObject();
-        Ana.aaaa.transform.rotation = Quaternion.Euler(0, float.Parse(args[1]), 0);
+        Ana.player = new GameObject();
+        Ana.player.transform.rotation = Quaternion.Euler(0, float.Parse(args[1]), 0);
         Ana.play_cam = Add<Camera>();
         Ana.as_click1 = Add<AudioSource>();
         UILabel gold = Add<UILabel>();
         Component[] screen = { Add<bitti_replay_sc>(), Add<dhrek_sc>(), Add<face_btn_sc>(), Add<bitti_main_sc>(),
-            Add<radar_aaaa_sc>(), Add<enbitti_sprite_sc>(), Add<enbitti_label_sc>(Add<UILabel>()), Add<youhavegold_sc>(gold) };
+            Add<radar_player_sc>(), Add<enbitti_sprite_sc>(), Add<enbitti_label_sc>(Add<UILabel>()), Add<youhavegold_sc>(gold) };
         Array.ForEach(screen, script => script.SendMessage("Start"));
         Array.ForEach(screen, script => script.SendMessage("Update"));
         Console.WriteLine((gold.text, screen[4].transform.rotation.eulerAngles.z, Ana.engbitti_label != null));

@@ -8,6 +8,6 @@ public class Ana
     public static float gecis_timer_c;
     public static Camera play_cam;
     public static AudioSource as_click1;
-    public static GameObject aaaa, enbitti_sprite;
+    public static GameObject player, enbitti_sprite;
     public static UILabel engbitti_label, select_youhavegold;
 }

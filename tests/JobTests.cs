@@ -79,9 +79,9 @@ public class JobTests
     [Fact]
     public void Radar()
     {
-        Ana.aaaa = new GameObject();
-        Ana.aaaa.transform.rotation = Quaternion.Euler(0, 90, 0);
-        radar_aaaa_sc radar = Add<radar_aaaa_sc>();
+        Ana.player = new GameObject();
+        Ana.player.transform.rotation = Quaternion.Euler(0, 90, 0);
+        radar_player_sc radar = Add<radar_player_sc>();
         radar.SendMessage("Update");
         Assert.Equal(-90f, radar.transform.rotation.eulerAngles.z);
     }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class radar_aaaa_sc : MonoBehaviour {
+public class radar_player_sc : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
@@ -10,6 +10,6 @@ public class radar_aaaa_sc : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Yaw is negated because a screen-space Z rotation turns counter-clockwise.
-		transform.rotation = Quaternion.Euler(0, 0, -Ana.aaaa.transform.rotation.eulerAngles.y);
+		transform.rotation = Quaternion.Euler(0, 0, -Ana.player.transform.rotation.eulerAngles.y);
 	}
 }
