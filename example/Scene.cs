@@ -23,7 +23,7 @@ public class Scene
             Add<radar_player_sc>(), Add<enbitti_sprite_sc>(), Add<enbitti_label_sc>(Add<UILabel>()), Add<youhavegold_sc>(gold) };
         Array.ForEach(screen, script => script.SendMessage("Start"));
         Array.ForEach(screen, script => script.SendMessage("Update"));
-        Console.WriteLine((gold.text, screen[4].transform.rotation.eulerAngles.z, Ana.engbitti_label != null));
+        Console.WriteLine((gold.text, screen[4].transform.rotation.eulerAngles.z, Ana.enbitti_label != null));
         Time.timeScale = 0f;
         for (int i = 0; i < 4; i++)
         {

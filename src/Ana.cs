@@ -9,5 +9,5 @@ public class Ana
     public static Camera play_cam;
     public static AudioSource as_click1;
     public static GameObject player, enbitti_sprite;
-    public static UILabel engbitti_label, select_youhavegold;
+    public static UILabel enbitti_label, select_youhavegold;
 }

@@ -6,7 +6,7 @@ public class enbitti_label_sc : MonoBehaviour {
 	void Start () {
         // GetComponentInParent also checks this object first, so the label may sit here or on any
         // ancestor; null if none is found.
-        Ana.engbitti_label = gameObject.GetComponentInParent<UILabel>();
+        Ana.enbitti_label = gameObject.GetComponentInParent<UILabel>();
 	}
 	
 	// Update is called once per frame

@@ -71,7 +71,7 @@ public class JobTests
         Add<enbitti_label_sc>(label).SendMessage("Start");
         enbitti_sprite_sc sprite = Add<enbitti_sprite_sc>();
         sprite.SendMessage("Start");
-        Assert.Equal((label, sprite.gameObject), (Ana.engbitti_label, Ana.enbitti_sprite));
+        Assert.Equal((label, sprite.gameObject), (Ana.enbitti_label, Ana.enbitti_sprite));
         sprite.PasifEt();
         Assert.False(sprite.gameObject.activeSelf);
     }
